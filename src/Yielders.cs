@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class Yielders
+{
+    public static WaitForSeconds Seconds(float seconds)
+    {
+        return new WaitForSeconds(seconds);
+    }
+}
