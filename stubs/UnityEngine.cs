@@ -46,7 +46,6 @@ public class MonoBehaviour
         else running.Remove(coroutine);
     }
 
-    // One frame: waits set before it run down, then new behaviours get Start().
     public static void Tick(float seconds)
     {
         foreach (Coroutine coroutine in running.ToArray())
