@@ -20,6 +20,7 @@ public class SequenceActivate : MonoBehaviour
 
     public void Activate()
     {
+        Deactivate();
         running = StartCoroutine(ActivateCoroutine());
     }
 
@@ -49,12 +50,13 @@ public class SequenceActivate : MonoBehaviour
 
         int idx = 0;
 
-        // Runs until Deactivate stops it; objects keep the state they had then.
+        // Runs until Deactivate stops it or, without Loop, a pass ends; objects keep the state they had then.
         while (true)
         {
 
             if (idx >= Sequence.Length)
             {
+                if (!Loop) yield break;
                 idx = 0;
                 if (LeavePreviousActive)
                 {
