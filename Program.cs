@@ -10,6 +10,7 @@ public static class Program
             LeavePreviousActive = args.Contains("--leave"),
             ActivateOnStart = true
         };
+        sequenceActivate.Activate();
         for (int frame = 1; frame <= 16; frame++)
         {
             MonoBehaviour.Tick(0.25f);

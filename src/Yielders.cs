@@ -2,8 +2,5 @@ using UnityEngine;
 
 public static class Yielders
 {
-    public static WaitForSeconds Seconds(float seconds)
-    {
-        return new WaitForSeconds(seconds);
-    }
+    public static WaitForSeconds Seconds(float seconds) => new(seconds);
 }
